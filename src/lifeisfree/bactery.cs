@@ -3,6 +3,10 @@ using System;
 
 namespace lifeisfree
 {
+  public class bactery
+  {
+  }
+
   public class MarkerAttribute : System.Attribute
   {
     public MarkerAttribute()
@@ -15,6 +19,7 @@ namespace lifeisfree
 {
   public sealed partial class Counters9 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -56,6 +61,7 @@ namespace lifeisfree
   }
   public sealed partial class Flags9 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -97,6 +103,7 @@ namespace lifeisfree
   }
   public sealed partial class Counters17 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -138,6 +145,7 @@ namespace lifeisfree
   }
   public sealed partial class Flags17 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -179,6 +187,7 @@ namespace lifeisfree
   }
   public sealed partial class sensor : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -220,6 +229,7 @@ namespace lifeisfree
   }
   public sealed partial class Levels7 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -261,6 +271,7 @@ namespace lifeisfree
   }
   public sealed partial class Weights7 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -302,6 +313,7 @@ namespace lifeisfree
   }
   public sealed partial class Codes5 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -343,6 +355,7 @@ namespace lifeisfree
   }
   public sealed partial class Indices10 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -384,6 +397,7 @@ namespace lifeisfree
   }
   public sealed partial class Buffer61 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -425,6 +439,7 @@ namespace lifeisfree
   }
   public sealed partial class Buffer100 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -466,6 +481,7 @@ namespace lifeisfree
   }
   public sealed partial class Values100 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -507,6 +523,7 @@ namespace lifeisfree
   }
   public sealed partial class Buffer106 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
   {
+    public int[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
@@ -548,6 +565,7 @@ namespace lifeisfree
   }
   public sealed partial class BacteryArray106 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<bactery>
   {
+    public bactery[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal bactery this[int param]
     {
@@ -589,6 +607,7 @@ namespace lifeisfree
   }
   public sealed partial class RectangleArray100 : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<RectangleABC>
   {
+    public RectangleABC[] NullBasedArray;
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal RectangleABC this[int param]
     {
