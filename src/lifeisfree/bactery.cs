@@ -34,10 +34,10 @@ namespace lifeisfree
     public Counters9 Clone()
     {
       Counters9 f = new Counters9();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 9);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 9);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Counters9 a, Counters9 b)
     {
@@ -76,10 +76,10 @@ namespace lifeisfree
     public Flags9 Clone()
     {
       Flags9 f = new Flags9();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 9);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 9);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Flags9 a, Flags9 b)
     {
@@ -118,10 +118,10 @@ namespace lifeisfree
     public Counters17 Clone()
     {
       Counters17 f = new Counters17();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 17);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 17);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Counters17 a, Counters17 b)
     {
@@ -160,10 +160,10 @@ namespace lifeisfree
     public Flags17 Clone()
     {
       Flags17 f = new Flags17();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 17);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 17);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Flags17 a, Flags17 b)
     {
@@ -202,10 +202,10 @@ namespace lifeisfree
     public sensor Clone()
     {
       sensor f = new sensor();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 7);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 7);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(sensor a, sensor b)
     {
@@ -244,10 +244,10 @@ namespace lifeisfree
     public Levels7 Clone()
     {
       Levels7 f = new Levels7();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 7);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 7);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Levels7 a, Levels7 b)
     {
@@ -286,10 +286,10 @@ namespace lifeisfree
     public Weights7 Clone()
     {
       Weights7 f = new Weights7();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 7);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 7);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Weights7 a, Weights7 b)
     {
@@ -328,10 +328,10 @@ namespace lifeisfree
     public Codes5 Clone()
     {
       Codes5 f = new Codes5();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 5);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 5);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Codes5 a, Codes5 b)
     {
@@ -370,10 +370,10 @@ namespace lifeisfree
     public Indices10 Clone()
     {
       Indices10 f = new Indices10();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 10);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 10);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Indices10 a, Indices10 b)
     {
@@ -412,10 +412,10 @@ namespace lifeisfree
     public Buffer61 Clone()
     {
       Buffer61 f = new Buffer61();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 61);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 61);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Buffer61 a, Buffer61 b)
     {
@@ -454,10 +454,10 @@ namespace lifeisfree
     public Buffer100 Clone()
     {
       Buffer100 f = new Buffer100();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 100);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 100);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Buffer100 a, Buffer100 b)
     {
@@ -496,10 +496,10 @@ namespace lifeisfree
     public Values100 Clone()
     {
       Values100 f = new Values100();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 100);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 100);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Values100 a, Values100 b)
     {
@@ -538,10 +538,10 @@ namespace lifeisfree
     public Buffer106 Clone()
     {
       Buffer106 f = new Buffer106();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 106);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 106);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(Buffer106 a, Buffer106 b)
     {
@@ -580,10 +580,10 @@ namespace lifeisfree
     public BacteryArray106 Clone()
     {
       BacteryArray106 f = new BacteryArray106();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 106);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 106);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<bactery> System.Collections.Generic.IEnumerable<bactery>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<bactery>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(BacteryArray106 a, BacteryArray106 b)
     {
@@ -622,10 +622,10 @@ namespace lifeisfree
     public RectangleArray100 Clone()
     {
       RectangleArray100 f = new RectangleArray100();
-      System.Array.Copy((System.Array) this.NullBasedArray, (System.Array) f.NullBasedArray, 100);
+      System.Array.Copy(this.NullBasedArray, f.NullBasedArray, 100);
       return f;
     }
-    public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable) this.NullBasedArray).GetEnumerator();
+    public System.Collections.IEnumerator GetEnumerator() => this.NullBasedArray.GetEnumerator();
     System.Collections.Generic.IEnumerator<RectangleABC> System.Collections.Generic.IEnumerable<RectangleABC>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<RectangleABC>) this.NullBasedArray).GetEnumerator();
     public static bool operator ==(RectangleArray100 a, RectangleArray100 b)
     {
