@@ -359,8 +359,8 @@ namespace lifeisfree
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
-      get => this.NullBasedArray[param - 0];
-      set => this.NullBasedArray[param - 0] = value;
+      get => this.NullBasedArray[param];
+      set => this.NullBasedArray[param] = value;
     }
 
     public Indices10()
@@ -527,8 +527,8 @@ namespace lifeisfree
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param]
     {
-      get => this.NullBasedArray[param - -2];
-      set => this.NullBasedArray[param - -2] = value;
+      get => this.NullBasedArray[param + 2];
+      set => this.NullBasedArray[param + 2] = value;
     }
 
     public Buffer106()
@@ -569,8 +569,8 @@ namespace lifeisfree
     [System.Runtime.CompilerServices.IndexerName("index")]
     internal bactery this[int param]
     {
-      get => this.NullBasedArray[param - -2];
-      set => this.NullBasedArray[param - -2] = value;
+      get => this.NullBasedArray[param + 2];
+      set => this.NullBasedArray[param + 2] = value;
     }
 
     public BacteryArray106()
