@@ -1,5 +1,3 @@
-using PABCSystem;
-
 namespace PABCSystem
 {
     public interface IOSystem
